@@ -1,0 +1,31 @@
+using UnityEngine;
+
+public class ElsaBexAnalytics : MonoBehaviour {
+    /// <summary>
+    /// Subscribes in Awake so events raised before any Start are caught; nothing here unsubscribes,
+    /// so a destroyed instance stays on the static events.
+    /// </summary>
+    void Awake() {
+        ElsaBex.onAdClicked += OnAddClick;
+        ElsaBex.onAdShowed += OnAdShowed;
+        ElsaBex.onAdClosed += OnAdClosed;
+    }
+
+    void OnAdClosed(string advertisedApp, string image) {
+        LogEvent("AdClosed", advertisedApp, image);
+    }
+
+    void OnAdShowed(string advertisedApp, string image) {
+        LogEvent("AdShowed", advertisedApp, image);
+    }
+
+    void OnAddClick(string advertisedApp, string image) {
+        LogEvent("AdClicked", advertisedApp, image);
+    }
+
+    /// <summary>
+    /// Receives every ad event by name with app and image, but records nothing.
+    /// </summary>
+    private void LogEvent(string name, string advertisedApp, string image) {
+    }
+}
