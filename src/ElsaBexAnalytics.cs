@@ -24,8 +24,11 @@ public class ElsaBexAnalytics : MonoBehaviour {
     }
 
     /// <summary>
-    /// Receives every ad event by name with app and image, but records nothing.
+    /// Logs every ad event by name with app and image.
     /// </summary>
     private void LogEvent(string name, string advertisedApp, string image) {
+        if (ElsaBexConfig.ShowLogs) {
+            print(name + ": " + advertisedApp + " " + image);
+        }
     }
 }
