@@ -10,7 +10,7 @@ public static class ElsaBex {
     public static void ShowAd(string advertisedApp, AdType type, string image, float delay) {
         shownAd = new[] { advertisedApp, image };
         if (advertisedApp == null) {
-            string[] ads = new System.Net.WebClient().DownloadString(configURL).Trim().Split('\n');
+            var ads = new System.Net.WebClient().DownloadString(configURL).Trim().Split('\n');
             shownAd = ads[new Random().Next(ads.Length)].Trim().Split(' ');
         }
         onAdShowed?.Invoke(shownAd[0], shownAd[1]);

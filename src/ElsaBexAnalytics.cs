@@ -2,13 +2,18 @@ using UnityEngine;
 
 public class ElsaBexAnalytics : MonoBehaviour {
     /// <summary>
-    /// Subscribes in Awake so events raised before any Start are caught; nothing here unsubscribes,
-    /// so a destroyed instance stays on the static events.
+    /// Subscribes in Awake so events raised before any Start are caught.
     /// </summary>
     void Awake() {
         ElsaBex.onAdClicked += OnAddClick;
         ElsaBex.onAdShowed += OnAdShowed;
         ElsaBex.onAdClosed += OnAdClosed;
+    }
+
+    void OnDestroy() {
+        ElsaBex.onAdClicked -= OnAddClick;
+        ElsaBex.onAdShowed -= OnAdShowed;
+        ElsaBex.onAdClosed -= OnAdClosed;
     }
 
     void OnAdClosed(string advertisedApp, string image) {

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: what this project calls, and the start.
+// Unity engine stand-in, and the start.
 using System;
 using System.Reflection;
 
@@ -9,7 +9,7 @@ namespace UnityEngine {
         }
 
         public void SendMessage(string methodName) {
-            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
         }
     }
 
