@@ -5,13 +5,13 @@ public class ElsaBexAnalytics : MonoBehaviour {
     /// Subscribes in Awake so events raised before any Start are caught.
     /// </summary>
     void Awake() {
-        ElsaBex.onAdClicked += OnAddClick;
+        ElsaBex.onAdClicked += OnAdClicked;
         ElsaBex.onAdShowed += OnAdShowed;
         ElsaBex.onAdClosed += OnAdClosed;
     }
 
     void OnDestroy() {
-        ElsaBex.onAdClicked -= OnAddClick;
+        ElsaBex.onAdClicked -= OnAdClicked;
         ElsaBex.onAdShowed -= OnAdShowed;
         ElsaBex.onAdClosed -= OnAdClosed;
     }
@@ -24,7 +24,7 @@ public class ElsaBexAnalytics : MonoBehaviour {
         LogEvent("AdShowed", advertisedApp, image);
     }
 
-    void OnAddClick(string advertisedApp, string image) {
+    void OnAdClicked(string advertisedApp, string image) {
         LogEvent("AdClicked", advertisedApp, image);
     }
 
